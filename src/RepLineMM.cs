@@ -1,0 +1,9 @@
+namespace Root.Reports
+{
+/// <summary>
+/// Report object: line: on millimeters
+/// </summary>
+public class RepLineMM : RepLine
+{
+}
+}
