@@ -1,0 +1,9 @@
+namespace Root.Reports
+{
+  /// <summary>
+  /// Brush properties
+  /// </summary>
+  public class BrushProp
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace Root.Reports
+{
+  /// <summary>
+  /// Pen properties
+  /// </summary>
+  public class PenProp
+  {
+  }
+}
