@@ -9,13 +9,26 @@ namespace Root.Reports
         internal readonly PageData PageState;
         public int iPageNo;
 
+        /// <summary>
+        /// Creates an A4 portrait page and registers it with its report as the next page.
+        /// </summary>
+        public Page(Report report)
+        {
+            OwnerReport = report;
+            PageState = (PageData)CreatePageData(GetFormatter(report));
+            RenderPageOnReport(report, this);
+            iPageNo = GetPageCount(report);
+            SetWidth(this, MillimetersToPoints(210));
+            SetHeight(this, MillimetersToPoints(297));
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetLandscape()
         {
-            // Height is saved first because the next line overwrites it. The swap is
-            // unconditional, so a page already wider than tall turns portrait, and a second call
-            // restores the original size.
+            // Only a page taller than wide is turned; one already landscape stays as it is.
+            // Height is saved first because the next line overwrites it.
             double num = GetHeight(this);
+            if (num <= GetWidth(this)) return;
             SetHeight(this, GetWidth(this));
             SetWidth(this, num);
         }
