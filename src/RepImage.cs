@@ -12,6 +12,16 @@ namespace Root.Reports
     internal ImageData imageData;
 
     /// <summary>
+    /// Creates an image from a stream; a size of double.NaN is taken from the picture
+    /// </summary>
+    public RepImage(Stream stream, double rWidth, double rHeight)
+    {
+      dataStream = stream;
+      this.rWidth = rWidth;
+      this.rHeight = rHeight;
+    }
+
+    /// <summary>
     /// when this object is added
     /// </summary>
     protected internal override void OnAdded()
