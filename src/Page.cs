@@ -15,7 +15,7 @@ namespace Root.Reports
         public Page(Report report)
         {
             OwnerReport = report;
-            PageState = (PageData)CreatePageData(GetFormatter(report));
+            PageState = CreatePageData(GetFormatter(report));
             RenderPageOnReport(report, this);
             iPageNo = GetPageCount(report);
             SetWidth(this, MillimetersToPoints(210));
@@ -39,59 +39,52 @@ namespace Root.Reports
             return UnitConversion.rPointFromMM(rMM);
         }
 
-        /// <summary>
-        /// Arguments are cast, not checked: an object of the wrong type throws
-        /// InvalidCastException.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RenderPageOnReport(object o, object y)
+        internal static void RenderPageOnReport(Report report, Page page)
         {
-            ((Report)o).SetPage((Page)y);
+            report.SetPage(page);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetFormatter(object o)
+        internal static Formatter GetFormatter(Report report)
         {
-            return ((Report)o).formatter;
+            return report.formatter;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CreatePageData(object o)
+        internal static PageData CreatePageData(Formatter formatter)
         {
-            return ((Formatter)o).pageData_CreateInstance();
+            return formatter.pageData_CreateInstance();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetPageCount(object o)
+        internal static int GetPageCount(Report report)
         {
-            return ((Report)o).iPageCount;
-        }
-
-        /// <summary>
-        /// The same cast rule applies here; the value must be a RepObj.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static double GetHeight(object o)
-        {
-            return ((RepObj)o).rHeight;
+            return report.iPageCount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static double GetWidth(object o)
+        internal static double GetHeight(RepObj repObj)
         {
-            return ((RepObj)o).rWidth;
+            return repObj.rHeight;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetHeight(object o, double value)
+        internal static double GetWidth(RepObj repObj)
         {
-            ((RepObj)o).rHeight = value;
+            return repObj.rWidth;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetWidth(object o, double value)
+        internal static void SetHeight(RepObj repObj, double value)
         {
-            ((RepObj)o).rWidth = value;
+            repObj.rHeight = value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void SetWidth(RepObj repObj, double value)
+        {
+            repObj.rWidth = value;
         }
     }
 }
