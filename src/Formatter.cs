@@ -5,7 +5,7 @@ namespace Root.Reports
   /// </summary>
   internal class Formatter
   {
-    internal PageData pageData_CreateInstance()
+    internal PageData CreatePageData()
     {
       return new PageData();
     }

@@ -16,7 +16,7 @@ namespace Root.Reports
         {
             OwnerReport = report;
             PageState = CreatePageData(GetFormatter(report));
-            RenderPageOnReport(report, this);
+            AddPageToReport(report, this);
             iPageNo = GetPageCount(report);
             SetWidth(this, MillimetersToPoints(210));
             SetHeight(this, MillimetersToPoints(297));
@@ -27,10 +27,10 @@ namespace Root.Reports
         {
             // Only a page taller than wide is turned; one already landscape stays as it is.
             // Height is saved first because the next line overwrites it.
-            double num = GetHeight(this);
-            if (num <= GetWidth(this)) return;
+            double rOldHeight = GetHeight(this);
+            if (rOldHeight <= GetWidth(this)) return;
             SetHeight(this, GetWidth(this));
-            SetWidth(this, num);
+            SetWidth(this, rOldHeight);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,9 +40,9 @@ namespace Root.Reports
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RenderPageOnReport(Report report, Page page)
+        internal static void AddPageToReport(Report report, Page page)
         {
-            report.SetPage(page);
+            report.AddPage(page);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,7 +54,7 @@ namespace Root.Reports
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static PageData CreatePageData(Formatter formatter)
         {
-            return formatter.pageData_CreateInstance();
+            return formatter.CreatePageData();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

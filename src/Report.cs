@@ -19,7 +19,7 @@ namespace Root.Reports
       get { return al_Page.Count; }
     }
 
-    internal void SetPage(Page page)
+    internal void AddPage(Page page)
     {
       al_Page.Add(page);
     }
