@@ -1,7 +1,6 @@
 namespace Root.Reports
 {
     using System.Runtime.CompilerServices;
-    using Root.Reports;
 
     public class Page : StaticContainer
     {
